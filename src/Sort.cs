@@ -1,0 +1,743 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Serialization;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+/// <summary>
+/// Builds the list of owned items or crates for the active scene, counts them per rarity, sizes the
+/// scroll content and sets the price, bank text and button states. Behaviour branches on the scene
+/// names used below.
+/// </summary>
+public class Sort : MonoBehaviour
+{
+    public int[] itemscount;
+    public bool[] sort;
+    public GameObject[] btn;
+    public GameObject content;
+    public RectTransform contentrt;
+    public GameObject slot;
+    public Text pricetext;
+    public Text banktext;
+    public int price = 0;
+    public float d = 1f;
+    public float b;
+    public float c;
+    public bool updinv = true;
+    public bool btnselected;
+    public float pos;
+    public int count = 0;
+    public bool start = true;
+    private void Start()
+    {
+        Startf();
+    }
+    public void Startf()
+    {
+        if (updinv)
+        {
+            updinv = false;
+            count = 0;
+            // The selection button is left alone in the two crate-opening scenes.
+            if (SceneManager.GetActiveScene().name != "massiveopen")
+            {
+                if (SceneManager.GetActiveScene().name != "opencrate")
+                {
+                    Btns3();
+                }
+            }
+            // Destroy only takes effect at the end of the frame, so the old slots still exist here
+            // and the rebuild waits in St.
+            foreach (GameObject x in GameObject.FindGameObjectsWithTag("Slot"))
+            {
+                Destroy(x);
+            }
+            StartCoroutine(St());
+        }
+    }
+    /// <summary>
+    /// Polls once per frame until no slot clone is found, then rebuilds. Building at once would
+    /// count the slots that are still being destroyed.
+    /// </summary>
+    IEnumerator St()
+    {
+        while (true)
+        {
+            if (GameObject.Find("Slot(Clone)") == null)
+            {
+                Startf2();
+                yield break;
+            }
+            yield return false;
+        }
+    }
+    public void Startf2()
+    {
+        if (SceneManager.GetActiveScene().name != "massiveopen")
+        {
+            for (int i = 0; i < 6; i++)
+            {
+                itemscount[i] = 0;
+            }
+        }
+        if (GameObject.Find("GameObject").GetComponent<Scenesave>().noti == 34 || SceneManager.GetActiveScene().name == "opencrate")
+        {
+            // Negative rows are crate entries. Each row's first argument is its rarity group, and
+            // row -1 gets group 6 and row -11 gets group 2.
+            for (int y = -1; y > -12; y--)
+            {
+                if (y == -1)
+                {
+                    Createslot(6, y);
+                }
+                if (y == -2)
+                {
+                    Createslot(6, y);
+                }
+                if (y == -3)
+                {
+                    Createslot(5, y);
+                }
+                if (y == -4)
+                {
+                    Createslot(5, y);
+                }
+                if (y == -5)
+                {
+                    Createslot(5, y);
+                }
+                if (y == -6)
+                {
+                    Createslot(4, y);
+                }
+                if (y == -7)
+                {
+                    Createslot(3, y);
+                }
+                if (y == -8)
+                {
+                    Createslot(3, y);
+                }
+                if (y == -9)
+                {
+                    Createslot(3, y);
+                }
+                if (y == -10)
+                {
+                    Createslot(2, y);
+                }
+                if (y == -11)
+                {
+                    Createslot(2, y);
+                }
+            }
+        }
+        else
+        {
+            // Rows 1 to 221 are items in groups of descending rarity. For example, rows 2 to 12
+            // are group 6 and rows 194 to 221 are group 0. The row ranges must stay in step with
+            // the tables in Createslot.
+            for (int y = 1; y < 222; y++)
+            {
+                if (y == 1)
+                {
+                    Createslot(7, y);
+                }
+                if (y >= 2 && y <= 12)
+                {
+                    Createslot(6, y);
+                }
+                if (y >= 13 && y <= 34)
+                {
+                    Createslot(5, y);
+                }
+                if (y >= 35 && y <= 67)
+                {
+                    Createslot(4, y);
+                }
+                if (y >= 68 && y <= 109)
+                {
+                    Createslot(3, y);
+                }
+                if (y >= 110 && y <= 171)
+                {
+                    Createslot(2, y);
+                }
+                if (y >= 172 && y <= 193)
+                {
+                    Createslot(1, y);
+                }
+                if (y >= 194 && y <= 221)
+                {
+                    Createslot(0, y);
+                }
+            }
+        }
+        // Refreshes the per-rarity counters only after every slot has been created and counted.
+        foreach (GameObject x in GameObject.FindGameObjectsWithTag("Slot2"))
+        {
+            x.GetComponent<Sortitems>().Text();
+        }
+        Price0();
+        if (SceneManager.GetActiveScene().name != "massiveopen" && SceneManager.GetActiveScene().name != "opencrate")
+        {
+            foreach (GameObject x in GameObject.FindGameObjectsWithTag("Checkbox"))
+            {
+                x.GetComponent<Checkboxinv>().check = false;
+                x.GetComponent<Checkboxinv>().Change();
+            }
+            Bank();
+            // With no slot left, the first two buttons are disabled so they cannot act on an empty
+            // list.
+            if (GameObject.Find("Slot(Clone)") != null)
+            {
+                btn[0].GetComponent<Button>().interactable = true;
+                btn[1].GetComponent<Button>().interactable = true;
+            }
+            else
+            {
+                btn[0].GetComponent<Button>().interactable = false;
+                btn[1].GetComponent<Button>().interactable = false;
+            }
+        }
+        else
+        {
+            foreach (GameObject x in GameObject.FindGameObjectsWithTag("Slot"))
+            {
+                x.GetComponent<Slotid>().Price();
+            }
+        }
+        // Price1 is skipped in opencrate, so the price text is not written there.
+        if (SceneManager.GetActiveScene().name != "opencrate")
+        {
+            Price1();
+        }
+        Setsize();
+    }
+    /// <summary>
+    /// The first argument is the rarity group and the second is the row. The pair maps to an id,
+    /// and an unmapped pair leaves id at 0, so no slot is made. Group 1 and group 0 are mapped only
+    /// in the inventory and massiveopen scenes.
+    /// </summary>
+    public void Createslot(int y, int x)
+    {
+        int id = 0;
+        if (y == 7)
+        {
+            if (x == 1)
+            {
+                id = 193;
+            }
+        }
+        if (y == 6)
+        {
+            // Negative rows produce negative ids, which mark crates. Positive rows produce item
+            // ids, and those are listed in a fixed order rather than in id order.
+            if (x == -1) id = -11;
+            if (x == -2) id = -10;
+            if (x == 2) id = 1;
+            if (x == 3) id = 19;
+            if (x == 4) id = 45;
+            if (x == 5) id = 71;
+            if (x == 6) id = 97;
+            if (x == 7) id = 119;
+            if (x == 8) id = 138;
+            if (x == 9) id = 156;
+            if (x == 10) id = 175;
+            if (x == 11) id = 194;
+            if (x == 12) id = 207;
+        }
+        if (y == 5)
+        {
+            if (x == -3) id = -9;
+            if (x == -4) id = -8;
+            if (x == -5) id = -7;
+            if (x == 13) id = 2;
+            if (x == 13) id = 2;
+            if (x == 14) id = 3;
+            if (x == 15) id = 20;
+            if (x == 16) id = 21;
+            if (x == 17) id = 46;
+            if (x == 18) id = 47;
+            if (x == 19) id = 72;
+            if (x == 20) id = 73;
+            if (x == 21) id = 98;
+            if (x == 22) id = 99;
+            if (x == 23) id = 120;
+            if (x == 24) id = 121;
+            if (x == 25) id = 139;
+            if (x == 26) id = 140;
+            if (x == 27) id = 157;
+            if (x == 28) id = 158;
+            if (x == 29) id = 176;
+            if (x == 30) id = 177;
+            if (x == 31) id = 195;
+            if (x == 32) id = 196;
+            if (x == 33) id = 208;
+            if (x == 34) id = 209;
+        }
+        if (y == 4)
+        {
+            if (x == -6) id = -6;
+            if (x == 35) id = 4;
+            if (x == 36) id = 5;
+            if (x == 37) id = 6;
+            if (x == 38) id = 22;
+            if (x == 39) id = 23;
+            if (x == 40) id = 24;
+            if (x == 41) id = 48;
+            if (x == 42) id = 49;
+            if (x == 43) id = 50;
+            if (x == 44) id = 74;
+            if (x == 45) id = 75;
+            if (x == 46) id = 76;
+            if (x == 47) id = 100;
+            if (x == 48) id = 101;
+            if (x == 49) id = 102;
+            if (x == 50) id = 122;
+            if (x == 51) id = 123;
+            if (x == 52) id = 124;
+            if (x == 53) id = 141;
+            if (x == 54) id = 142;
+            if (x == 55) id = 143;
+            if (x == 56) id = 159;
+            if (x == 57) id = 160;
+            if (x == 58) id = 161;
+            if (x == 59) id = 178;
+            if (x == 60) id = 179;
+            if (x == 61) id = 180;
+            if (x == 62) id = 197;
+            if (x == 63) id = 198;
+            if (x == 64) id = 199;
+            if (x == 65) id = 210;
+            if (x == 66) id = 211;
+            if (x == 67) id = 212;
+        }
+        if (y == 3)
+        {
+            if (x == -7) id = -5;
+            if (x == -8) id = -4;
+            if (x == -9) id = -3;
+            if (x == 68) id = 7;
+            if (x == 69) id = 8;
+            if (x == 70) id = 9;
+            if (x == 71) id = 10;
+            if (x == 72) id = 25;
+            if (x == 73) id = 26;
+            if (x == 74) id = 27;
+            if (x == 75) id = 28;
+            if (x == 76) id = 51;
+            if (x == 77) id = 52;
+            if (x == 78) id = 53;
+            if (x == 79) id = 54;
+            if (x == 80) id = 77;
+            if (x == 81) id = 78;
+            if (x == 82) id = 79;
+            if (x == 83) id = 80;
+            if (x == 84) id = 103;
+            if (x == 85) id = 104;
+            if (x == 86) id = 105;
+            if (x == 87) id = 106;
+            if (x == 88) id = 107;
+            if (x == 89) id = 125;
+            if (x == 90) id = 126;
+            if (x == 91) id = 127;
+            if (x == 92) id = 144;
+            if (x == 93) id = 145;
+            if (x == 94) id = 146;
+            if (x == 95) id = 147;
+            if (x == 96) id = 162;
+            if (x == 97) id = 163;
+            if (x == 98) id = 164;
+            if (x == 99) id = 181;
+            if (x == 100) id = 182;
+            if (x == 101) id = 183;
+            if (x == 102) id = 184;
+            if (x == 103) id = 200;
+            if (x == 104) id = 201;
+            if (x == 105) id = 202;
+            if (x == 106) id = 213;
+            if (x == 107) id = 214;
+            if (x == 108) id = 215;
+            if (x == 109) id = 216;
+        }
+        if (y == 2)
+        {
+            if (x == -10) id = -2;
+            if (x == -11) id = -1;
+            if (x == 110) id = 11;
+            if (x == 111) id = 12;
+            if (x == 112) id = 13;
+            if (x == 113) id = 14;
+            if (x == 114) id = 15;
+            if (x == 115) id = 16;
+            if (x == 116) id = 17;
+            if (x == 117) id = 18;
+            if (x == 118) id = 29;
+            if (x == 119) id = 30;
+            if (x == 120) id = 31;
+            if (x == 121) id = 32;
+            if (x == 122) id = 55;
+            if (x == 123) id = 56;
+            if (x == 124) id = 57;
+            if (x == 125) id = 58;
+            if (x == 126) id = 81;
+            if (x == 127) id = 82;
+            if (x == 128) id = 83;
+            if (x == 129) id = 84;
+            if (x == 130) id = 108;
+            if (x == 131) id = 109;
+            if (x == 132) id = 110;
+            if (x == 133) id = 111;
+            if (x == 134) id = 112;
+            if (x == 135) id = 113;
+            if (x == 136) id = 114;
+            if (x == 137) id = 115;
+            if (x == 138) id = 116;
+            if (x == 139) id = 117;
+            if (x == 140) id = 118;
+            if (x == 141) id = 128;
+            if (x == 142) id = 129;
+            if (x == 143) id = 130;
+            if (x == 144) id = 148;
+            if (x == 145) id = 149;
+            if (x == 146) id = 150;
+            if (x == 147) id = 151;
+            if (x == 148) id = 152;
+            if (x == 149) id = 153;
+            if (x == 150) id = 154;
+            if (x == 151) id = 155;
+            if (x == 152) id = 165;
+            if (x == 153) id = 166;
+            if (x == 154) id = 167;
+            if (x == 155) id = 185;
+            if (x == 156) id = 186;
+            if (x == 157) id = 187;
+            if (x == 158) id = 188;
+            if (x == 159) id = 189;
+            if (x == 160) id = 190;
+            if (x == 161) id = 191;
+            if (x == 162) id = 192;
+            if (x == 163) id = 203;
+            if (x == 164) id = 204;
+            if (x == 165) id = 205;
+            if (x == 166) id = 206;
+            if (x == 167) id = 217;
+            if (x == 168) id = 218;
+            if (x == 169) id = 219;
+            if (x == 170) id = 220;
+            if (x == 171) id = 221;
+        }
+        if (SceneManager.GetActiveScene().name == "inventory" || SceneManager.GetActiveScene().name == "massiveopen")
+        {
+            if (y == 1)
+            {
+                if (x == 172) id = 33;
+                if (x == 173) id = 34;
+                if (x == 174) id = 35;
+                if (x == 175) id = 36;
+                if (x == 176) id = 59;
+                if (x == 177) id = 60;
+                if (x == 178) id = 61;
+                if (x == 179) id = 62;
+                if (x == 180) id = 85;
+                if (x == 181) id = 86;
+                if (x == 182) id = 87;
+                if (x == 183) id = 88;
+                if (x == 184) id = 131;
+                if (x == 185) id = 132;
+                if (x == 186) id = 133;
+                if (x == 187) id = 168;
+                if (x == 188) id = 169;
+                if (x == 189) id = 170;
+                if (x == 190) id = 171;
+                if (x == 191) id = 172;
+                if (x == 192) id = 173;
+                if (x == 193) id = 174;
+            }
+            if (y == 0)
+            {
+                if (x == 194) id = 37;
+                if (x == 195) id = 38;
+                if (x == 196) id = 39;
+                if (x == 197) id = 40;
+                if (x == 198) id = 41;
+                if (x == 199) id = 42;
+                if (x == 200) id = 43;
+                if (x == 201) id = 44;
+                if (x == 202) id = 63;
+                if (x == 203) id = 64;
+                if (x == 204) id = 65;
+                if (x == 205) id = 66;
+                if (x == 206) id = 67;
+                if (x == 207) id = 68;
+                if (x == 208) id = 69;
+                if (x == 209) id = 70;
+                if (x == 210) id = 89;
+                if (x == 211) id = 90;
+                if (x == 212) id = 91;
+                if (x == 213) id = 92;
+                if (x == 214) id = 93;
+                if (x == 215) id = 94;
+                if (x == 216) id = 95;
+                if (x == 217) id = 96;
+                if (x == 218) id = 134;
+                if (x == 219) id = 135;
+                if (x == 220) id = 136;
+                if (x == 221) id = 137;
+            }
+        }
+        if (id != 0)
+        {
+            // For crate ids, i picks the entry in Scenesave.c. For example, id -1 reads c[5] and
+            // id -7 reads c[0]. For item ids i stays 0 and is not used.
+            int i = 0;
+            if (id == -1)
+            {
+                i = 5;
+            }
+            if (id == -2)
+            {
+                i = 7;
+            }
+            if (id == -3)
+            {
+                i = 1;
+            }
+            if (id == -4)
+            {
+                i = 2;
+            }
+            if (id == -5)
+            {
+                i = 3;
+            }
+            if (id == -6)
+            {
+                i = 4;
+            }
+            if (id == -7)
+            {
+                i = 0;
+            }
+            if (id == -8)
+            {
+                i = 6;
+            }
+            if (id == -9)
+            {
+                i = 8;
+            }
+            if (id == -10)
+            {
+                i = 9;
+            }
+            if (id == -11)
+            {
+                i = 10;
+            }
+            if (SceneManager.GetActiveScene().name == "withdraw")
+            {
+                // In withdraw, an item is listed only while its held count is below 99. Each
+                // listed item adds one to its rarity count.
+                if (GameObject.Find("GameObject").GetComponent<Scenesave>().i[id - 1] < 99)
+                {
+                    // Groups 0 to 2 share filter and count slot 0, and groups 3 to 7 use index
+                    // group minus 2. For example, group 6 uses index 4, so group 7 reaches index
+                    // 5, the last of six.
+                    if (y >= 0 && y <= 2)
+                    {
+                        itemscount[0]++;
+                    }
+                    else
+                    {
+                        itemscount[y - 2]++;
+                    }
+                    if (y >= 0 && y <= 2)
+                    {
+                        if (sort[0])
+                        {
+                            Createslot(id);
+                        }
+                    }
+                    else if (sort[y - 2])
+                    {
+                        Createslot(id);
+                    }
+                }
+            }
+            if (SceneManager.GetActiveScene().name == "deposit" || SceneManager.GetActiveScene().name == "inventory")
+            {
+                if (y >= 0 && y <= 2)
+                {
+                    // In deposit and inventory the count adds the owned quantity. A slot is made
+                    // only when at least one is owned and the group's filter is on.
+                    itemscount[0] += GameObject.Find("GameObject").GetComponent<Scenesave>().i[id - 1];
+                }
+                else
+                {
+                    itemscount[y - 2] += GameObject.Find("GameObject").GetComponent<Scenesave>().i[id - 1];
+                }
+                if (GameObject.Find("GameObject").GetComponent<Scenesave>().i[id - 1] > 0)
+                {
+                    if (y >= 0 && y <= 2)
+                    {
+                        if (sort[0])
+                        {
+                            Createslot(id);
+                        }
+                    }
+                    else if (sort[y - 2])
+                    {
+                        Createslot(id);
+                    }
+                }
+            }
+            if (SceneManager.GetActiveScene().name == "massiveopen")
+            {
+                // massiveopen ignores the mapped id and the filters. Each call that finds a mapped
+                // id takes the next nonzero drop, until amount drops have been placed.
+                if (count < GameObject.Find("Main Camera").GetComponent<Massiveopen>().amount)
+                {
+                    // A zero drop is skipped without moving count, so every later call reads the
+                    // same zero entry again.
+                    if (GameObject.Find("Main Camera").GetComponent<Massiveopen>().drop[count] != 0)
+                    {
+                        Createslot(GameObject.Find("Main Camera").GetComponent<Massiveopen>().drop[count]);
+                        count++;
+                    }
+                }
+            }
+            if (SceneManager.GetActiveScene().name == "opencrate")
+            {
+                if (y >= 0 && y <= 2)
+                {
+                    itemscount[0] += GameObject.Find("GameObject").GetComponent<Scenesave>().c[i];
+                }
+                else
+                {
+                    itemscount[y - 2] += GameObject.Find("GameObject").GetComponent<Scenesave>().c[i];
+                }
+                if (GameObject.Find("GameObject").GetComponent<Scenesave>().c[i] > 0)
+                {
+                    if (y >= 0 && y <= 2)
+                    {
+                        if (sort[0])
+                        {
+                            Createslot(id);
+                        }
+                    }
+                    else if (sort[y - 2])
+                    {
+                        Createslot(id);
+                    }
+                }
+            }
+        }
+    }
+    public void Createslot(int id)
+    {
+        // The worldPositionStays argument of false keeps the prefab's layout values under the
+        // content parent. The tag lets later rebuilds find and destroy the slot.
+        GameObject slotx = Instantiate(slot);
+        slotx.transform.SetParent(content.transform, false);
+        slotx.tag = "Slot";
+        slotx.GetComponent<Slotid>().id = id;
+    }
+    public void Setsize()
+    {
+        // Uses the live slot count, so it must run after Createslot has finished. Destroyed slots
+        // would still be counted until the end of the frame.
+        float a = GameObject.FindGameObjectsWithTag("Slot").Length;
+        if (SceneManager.GetActiveScene().name != "opencrate")
+        {
+            // Up to nine slots fit in the base 656-unit height.
+            if (a <= 9)
+            {
+                contentrt.sizeDelta = new Vector2(677, 656);
+                content.transform.position = new Vector3(0.081f, 0f, -9f);
+            }
+            else if(d != a)
+            {
+                // Adds one 232-unit row per three extra slots, rounded up. For example, 16 slots
+                // give ceil(7/3) = 3, so the height is 656 + 696 = 1352.
+                b = Mathf.Ceil(((a - 9) / 3));
+                contentrt.sizeDelta = new Vector2(677, (656 + (b * 232)));
+                if(start)
+                {
+                    // On a fresh sort the view is shifted down 0.90625 per extra row. For 3 rows
+                    // that gives y = -2.71875.
+                    content.transform.position = new Vector3(0.081f, (-b * 0.90625f), -9f);
+                    start = false;
+                }
+                else
+                {
+                    // Otherwise the offset is taken from the stored pos, shifted by the change in
+                    // row count from the previous value c. c and pos are set outside this method.
+                    content.transform.position = new Vector3(0.081f, (pos + ((c - b) * 0.90625f)), -9f);
+                }
+            }
+        }
+        else
+        {
+            contentrt.sizeDelta = new Vector2(677f, 888f);
+            content.transform.position = new Vector3(0.081f, -0.78125f, -9f);
+        }
+    }
+    public void Bank()
+    {
+        if (SceneManager.GetActiveScene().name != "inventory")
+        {
+            banktext.text = "BANK: <color=#FCA124>BP </color>" + GameObject.Find("GameObject").GetComponent<Scenesave>().casinobp;
+        }
+    }
+    public void Price1()
+    {
+        // Reads price from the Sort component on Main Camera, not from this instance.
+        pricetext.text = "PRICE: <color=#FCA124>BP </color>" + GameObject.Find("Main Camera").GetComponent<Sort>().price;
+    }
+    public void Price0()
+    {
+        price = 0;
+    }
+    public void Btns1()
+    {
+        btnselected = true;
+        btn[1].SetActive(false);
+        btn[2].SetActive(true);
+        btn[3].SetActive(true);
+    }
+    public void Btns2()
+    {
+        btnselected = false;
+        btn[1].SetActive(true);
+        btn[2].SetActive(false);
+        btn[3].SetActive(false);
+    }
+    public void Btns3()
+    {
+        if(price > 0)
+        {
+            if (SceneManager.GetActiveScene().name == "withdraw")
+            {
+                if(GameObject.Find("GameObject").GetComponent<Scenesave>().casinobp >= price)
+                {
+                    btn[2].GetComponent<Button>().interactable = true;
+                }
+                else
+                {
+                    btn[2].GetComponent<Button>().interactable = false;
+                }
+            }
+            else
+            {
+                btn[2].GetComponent<Button>().interactable = true;
+            }
+        }
+        else
+        {
+            btn[2].GetComponent<Button>().interactable = false;
+        }
+    }
+}
