@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+/// <summary>
+/// Plays the engine's part: starts the game, runs frames, takes typed commands in place of taps
+/// and keys, and prints what a player would read.
+/// </summary>
+public class Host
+{
+    public const int SettleFrames = 120;
+    static readonly Dictionary<Component, List<KeyValuePair<string, Selectable>>> wired = new Dictionary<Component, List<KeyValuePair<string, Selectable>>>();
+
+    public Host(string prefsFile)
+    {
+        Engine.Reset(prefsFile);
+        Engine.Builder = Scenes.Build;
+        wired.Clear();
+    }
+
+    /// <summary>Records that a tap on this button calls that method of target.</summary>
+    public static void Wire(Selectable button, Component target, string method)
+    {
+        if (!wired.ContainsKey(target))
+        {
+            wired[target] = new List<KeyValuePair<string, Selectable>>();
+        }
+        wired[target].Add(new KeyValuePair<string, Selectable>(method, button));
+    }
+
+    public static Scenesave Save
+    {
+        get { return GameObject.Find("GameObject").GetComponent<Scenesave>(); }
+    }
+
+    public static string Scene
+    {
+        get { return SceneManager.GetActiveScene().name; }
+    }
+
+    /// <summary>Opens "loading" as the game does; progress shows the bar while it fills.</summary>
+    public string Start(Action<string> progress = null)
+    {
+        Engine.Load("loading");
+        string last = null;
+        for (int f = 0; f < 600 && Scene == "loading"; f++)
+        {
+            Engine.Frame();
+            GameObject text = GameObject.Find("loadingtext");
+            if (progress != null && text != null && text.GetComponent<Text>().text != last)
+            {
+                last = text.GetComponent<Text>().text;
+                progress("loading: " + last);
+            }
+        }
+        Settle();
+        return Screen();
+    }
+
+    public void Settle()
+    {
+        for (int f = 0; f < SettleFrames; f++)
+        {
+            Engine.Frame();
+        }
+    }
+
+    /// <summary>Runs one command, lets the screen settle and returns it.</summary>
+    public string Run(string command)
+    {
+        string note = Do(command.Trim());
+        Settle();
+        return (note == null ? string.Empty : note + "\n") + Screen();
+    }
+
+    string Do(string command)
+    {
+        string[] w = command.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+        if (w.Length == 0)
+        {
+            return null;
+        }
+        switch (w[0])
+        {
+            case "key":
+                Engine.PressKey(w[1]);
+                return null;
+            case "mouse":
+                Engine.Pointer = new Vector3(float.Parse(w[1]), float.Parse(w[2]), 0f);
+                return null;
+            case "offline":
+                Engine.Offline = true;
+                return null;
+            case "online":
+                Engine.Offline = false;
+                return null;
+            case "load":
+                Engine.Load(w[1]);
+                return null;
+            case "type":
+                return Type(w);
+        }
+        return Tap(w);
+    }
+
+    string Tap(string[] w)
+    {
+        string[] tm = w[0].Split('.');
+        Component c = Find(tm[0], w.Length > 1 ? int.Parse(w[1]) : 1);
+        MethodInfo m = c == null || tm.Length < 2 ? null : c.GetType().GetMethod(tm[1], BindingFlags.Public | BindingFlags.Instance);
+        if (m == null)
+        {
+            return "no such tap: " + string.Join(" ", w);
+        }
+        if (wired.TryGetValue(c, out List<KeyValuePair<string, Selectable>> buttons))
+        {
+            List<KeyValuePair<string, Selectable>> mine = buttons.FindAll(b => b.Key == m.Name);
+            if (mine.Count > 0 && !mine.Exists(b => b.Value.interactable && b.Value.gameObject.activeInHierarchy))
+            {
+                return "(that button is off or hidden)";
+            }
+        }
+        object[] args = m.GetParameters().Length == 1 ? new object[] { new PointerEventData() } : null;
+        try
+        {
+            m.Invoke(c, args);
+        }
+        catch (TargetInvocationException e)
+        {
+            Engine.Log.Add(e.InnerException.GetType().Name + ": " + e.InnerException.Message);
+        }
+        return null;
+    }
+
+    /// <summary>type Type.field text [n]: "" types an empty field.</summary>
+    string Type(string[] w)
+    {
+        string[] tf = w.Length > 1 ? w[1].Split('.') : new string[0];
+        Component c = tf.Length == 2 ? Find(tf[0], w.Length > 3 ? int.Parse(w[3]) : 1) : null;
+        FieldInfo f = c == null ? null : c.GetType().GetField(tf[1]);
+        InputField input = f == null ? null : f.GetValue(c) as InputField;
+        if (input == null)
+        {
+            return "no such field: " + string.Join(" ", w);
+        }
+        if (!input.interactable || !input.gameObject.activeInHierarchy)
+        {
+            return "(that field is locked or hidden)";
+        }
+        input.text = w.Length < 3 || w[2] == "\"\"" ? string.Empty : w[2];
+        return null;
+    }
+
+    static Component Find(string type, int n)
+    {
+        foreach (GameObject go in Engine.Objects.ToArray())
+        {
+            if (!go.activeInHierarchy)
+            {
+                continue;
+            }
+            foreach (Component c in Engine.Components(go))
+            {
+                if (c.GetType().Name == type && --n == 0)
+                {
+                    return c;
+                }
+            }
+        }
+        return null;
+    }
+
+    /// <summary>The active scene, each shown text and field, each button that is off, each sprite.</summary>
+    public static string Screen()
+    {
+        StringBuilder sb = new StringBuilder("== " + Scene + " ==\n");
+        foreach (string e in Engine.Log)
+        {
+            sb.Append("error: " + e + "\n");
+        }
+        foreach (GameObject go in Engine.Objects)
+        {
+            if (!go.activeInHierarchy)
+            {
+                continue;
+            }
+            foreach (Component c in Engine.Components(go))
+            {
+                if (c is Text t && t.enabled && t.text != string.Empty)
+                {
+                    sb.Append(go.name + ": " + Regex.Replace(t.text, "<[^>]*>", string.Empty) + "\n");
+                }
+                if (c is InputField i)
+                {
+                    sb.Append(go.name + ": [" + i.text + "]" + (i.interactable ? string.Empty : " (locked)") + "\n");
+                }
+                if (c is Button b && !b.interactable)
+                {
+                    sb.Append(go.name + ": (off)\n");
+                }
+                if (c is SpriteRenderer s && s.enabled && s.sprite != null)
+                {
+                    sb.Append(go.name + ": <" + s.sprite.name + ">\n");
+                }
+            }
+        }
+        Engine.Log.Clear();
+        return sb.ToString();
+    }
+}
