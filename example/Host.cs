@@ -63,19 +63,19 @@ public class Host
         return Screen();
     }
 
-    public void Settle()
+    public void Settle(int frames = SettleFrames)
     {
-        for (int f = 0; f < SettleFrames; f++)
+        for (int f = 0; f < frames; f++)
         {
             Engine.Frame();
         }
     }
 
-    /// <summary>Runs one command, lets the screen settle and returns it.</summary>
-    public string Run(string command)
+    /// <summary>Runs one command, lets the screen settle (or runs the frames given) and returns it.</summary>
+    public string Run(string command, int frames = SettleFrames)
     {
         string note = Do(command.Trim());
-        Settle();
+        Settle(frames);
         return (note == null ? string.Empty : note + "\n") + Screen();
     }
 

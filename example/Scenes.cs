@@ -250,7 +250,7 @@ public static class Scenes
     static void BuildItems(string scene)
     {
         GameObject canvas = Obj("Canvas");
-        string[] rarities = { "COMMON", "UNCOMMON", "RARE", "EPIC", "LEGENDARY", "ANCIENT" };
+        string[] rarities = { "GREEN", "BLUE", "PURPLE", "PINK", "RED", "GOLD" };
         List<Sortitems> filters = new List<Sortitems>();
         for (int k = 1; k <= 6; k++)
         {

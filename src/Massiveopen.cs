@@ -67,17 +67,17 @@ public class Massiveopen : MonoBehaviour
             chance = UnityEngine.Random.Range(0f, 100f);
             if(GameObject.Find("GameObject").GetComponent<Scenesave>().noti == 34)
             {
-                // Each band sets t, the crate index, and writes -(t+1) into drop, so drop[j-1] =
-                // -1 means crate index 0. The widths add up to 100, for example 5 + 7.5 + 7.5 +
-                // 7.5 + 5 + 7.5 + 5 + 7.5 + 12.5 + 15 + 20.
-                if(chance >= 0f && chance < 5f){t=0; drop[j-1]=-1; Slot5();}
-                if(chance >= 5f && chance < 12.5f){t=1; drop[j-1]=-2; Slot3();}
-                if(chance >= 12.5f && chance < 20f){t=2; drop[j-1]=-3; Slot3();}
-                if(chance >= 20f && chance < 27.5f){t=3; drop[j-1]=-4; Slot3();}
-                if(chance >= 27.5f && chance < 32.5f){t=4; drop[j-1]=-5; Slot4();}
-                if(chance >= 32.5f && chance < 40f){t=5; drop[j-1]=-6; Slot2();}
-                if(chance >= 40f && chance < 45f){t=6; drop[j-1]=-7; Slot5();}
-                if(chance >= 45f && chance < 52.5f){t=7; drop[j-1]=-8; Slot2();}
+                // Each band sets t, the crate index, and writes that crate's slot id into drop, as
+                // Sort and Show map ids to c: crate index 0 is id -7. The widths add up to 100,
+                // for example 5 + 7.5 + 7.5 + 7.5 + 5 + 7.5 + 5 + 7.5 + 12.5 + 15 + 20.
+                if(chance >= 0f && chance < 5f){t=0; drop[j-1]=-7; Slot5();}
+                if(chance >= 5f && chance < 12.5f){t=1; drop[j-1]=-3; Slot3();}
+                if(chance >= 12.5f && chance < 20f){t=2; drop[j-1]=-4; Slot3();}
+                if(chance >= 20f && chance < 27.5f){t=3; drop[j-1]=-5; Slot3();}
+                if(chance >= 27.5f && chance < 32.5f){t=4; drop[j-1]=-6; Slot4();}
+                if(chance >= 32.5f && chance < 40f){t=5; drop[j-1]=-1; Slot2();}
+                if(chance >= 40f && chance < 45f){t=6; drop[j-1]=-8; Slot5();}
+                if(chance >= 45f && chance < 52.5f){t=7; drop[j-1]=-2; Slot2();}
                 if(chance >= 52.5f && chance < 65f){t=8; drop[j-1]=-9; Slot5();}
                 if(chance >= 65f && chance < 80f){t=9; drop[j-1]=-10; Slot6();}
                 // The last band includes 100 so the upper end of Random.Range(0f, 100f), which is
@@ -195,7 +195,7 @@ public class Massiveopen : MonoBehaviour
                     if(chance > 98.4f && chance <= 98.8f){t=81; Slot2();}
                     if(chance > 98.8f && chance <= 99.2f){t=80; Slot2();}
                     if(chance > 99.2f && chance <= 99.46f){t=79; Slot3();}
-                    if(chance > 99.46f && chance <= 99.72f){t=78; Slot2();}
+                    if(chance > 99.46f && chance <= 99.72f){t=78; Slot3();}
                     if(chance > 99.72f && chance <= 99.78f){t=77; Slot3();}
                     if(chance > 99.78f && chance <= 99.84f){t=76; Slot3();}
                     if(chance > 99.84f && chance <= 99.89f){t=75; Slot4();}
