@@ -15,7 +15,7 @@ using UnityEngine.UI;
 public class Host
 {
     public const int SettleFrames = 120;
-    static readonly Dictionary<Component, List<KeyValuePair<string, Selectable>>> wired = new Dictionary<Component, List<KeyValuePair<string, Selectable>>>();
+    static readonly Dictionary<Selectable, List<KeyValuePair<Component, string>>> wired = new Dictionary<Selectable, List<KeyValuePair<Component, string>>>();
 
     public Host(string prefsFile)
     {
@@ -24,14 +24,20 @@ public class Host
         wired.Clear();
     }
 
-    /// <summary>Records that a tap on this button calls that method of target.</summary>
+    /// <summary>Adds a listener: a tap on this button calls that method of target, after the earlier ones.</summary>
     public static void Wire(Selectable button, Component target, string method)
     {
-        if (!wired.ContainsKey(target))
+        if (!wired.ContainsKey(button))
         {
-            wired[target] = new List<KeyValuePair<string, Selectable>>();
+            wired[button] = new List<KeyValuePair<Component, string>>();
         }
-        wired[target].Add(new KeyValuePair<string, Selectable>(method, button));
+        wired[button].Add(new KeyValuePair<Component, string>(target, method));
+    }
+
+    /// <summary>Forgets the buttons of the scene that is left.</summary>
+    public static void Unwire()
+    {
+        wired.Clear();
     }
 
     public static Scenesave Save
@@ -118,22 +124,32 @@ public class Host
         {
             return "no such tap: " + string.Join(" ", w);
         }
-        if (wired.TryGetValue(c, out List<KeyValuePair<string, Selectable>> buttons))
+        List<Selectable> buttons = new List<Selectable>();
+        foreach (KeyValuePair<Selectable, List<KeyValuePair<Component, string>>> b in wired)
         {
-            List<KeyValuePair<string, Selectable>> mine = buttons.FindAll(b => b.Key == m.Name);
-            if (mine.Count > 0 && !mine.Exists(b => b.Value.interactable && b.Value.gameObject.activeInHierarchy))
+            if (b.Value.Exists(l => l.Key == c && l.Value == m.Name))
             {
-                return "(that button is off or hidden)";
+                buttons.Add(b.Key);
             }
         }
-        object[] args = m.GetParameters().Length == 1 ? new object[] { new PointerEventData() } : null;
-        try
+        Selectable button = buttons.Find(b => b.interactable && b.gameObject.activeInHierarchy);
+        if (buttons.Count > 0 && button == null)
         {
-            m.Invoke(c, args);
+            return "(that button is off or hidden)";
         }
-        catch (TargetInvocationException e)
+        List<KeyValuePair<Component, string>> calls = button == null ? new List<KeyValuePair<Component, string>> { new KeyValuePair<Component, string>(c, m.Name) } : wired[button];
+        foreach (KeyValuePair<Component, string> call in calls)
         {
-            Engine.Log.Add(e.InnerException.GetType().Name + ": " + e.InnerException.Message);
+            MethodInfo method = call.Key.GetType().GetMethod(call.Value, BindingFlags.Public | BindingFlags.Instance);
+            object[] args = method.GetParameters().Length == 1 ? new object[] { new PointerEventData() } : null;
+            try
+            {
+                method.Invoke(call.Key, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                Engine.Log.Add(e.InnerException.GetType().Name + ": " + e.InnerException.Message);
+            }
         }
         return null;
     }

@@ -14,6 +14,7 @@ public static class Scenes
 
     public static void Build(string scene)
     {
+        Host.Unwire();
         switch (scene)
         {
             case "loading": BuildLoading(); break;
@@ -296,7 +297,7 @@ public static class Scenes
         sort.btn[3].SetActive(false);
         foreach (Sortitems s in filters)
         {
-            Btn(s.gameObject, "filter", s, "Set");
+            Host.Wire(Btn(s.gameObject, "filter", s, "Set"), sort, "Startf");
         }
         Show show = Panel(cam, canvas);
         string action = scene == "inventory" ? "Sell" : scene == "deposit" ? "Deposit" : scene == "withdraw" ? "Withdraw" : "Open";
@@ -323,8 +324,8 @@ public static class Scenes
     {
         Show show = cam.AddComponent<Show>();
         show.noti = Obj("Panel", canvas, false);
-        show.slot = Pic(show.noti, "frame").gameObject;
-        show.item = Pic(show.noti, "picture").gameObject;
+        show.slot = Pic(show.noti, "panel frame").gameObject;
+        show.item = Pic(show.noti, "panel picture").gameObject;
         show.namee = Txt(show.noti, "name");
         show.chance = Txt(show.noti, "odds");
         show.price = Txt(show.noti, "worth");
