@@ -120,7 +120,10 @@ public static class Scenes
         Btn(Obj("Back", canvas), "back", cam.GetComponent<Script>(), "Close");
     }
 
-    /// <summary>The side menu: "Viewport" slides between its closed and open marks, "Fade" follows.</summary>
+    /// <summary>
+    /// The side menu: "Viewport", 3.9 units wide (the 1.95 half width the drag code uses), slides
+    /// from just off the left edge to its open mark; "Fade" darkens the screen as it comes.
+    /// </summary>
     static void Menu(GameObject cam, GameObject canvas)
     {
         GameObject fade = Obj("Fade", canvas);
@@ -130,12 +133,13 @@ public static class Scenes
         GameObject viewport = Obj("Viewport", canvas);
         Sidebarcontrol side = viewport.AddComponent<Sidebarcontrol>();
         fc.button = Btn(fade, "close menu", side, "Closemenu").gameObject;
+        Txt(fc.button, "menu").text = "CLOSE MENU";
         fc.button.SetActive(false);
         side.startpos = Obj("closed", canvas).transform;
         side.endpos = Obj("open", canvas).transform;
         side.middlepos = Obj("middle", canvas).transform;
-        side.startpos.position = new Vector3(-3.1640625f, -0.390625f, -9f);
-        side.endpos.position = new Vector3(-1.0546875f, -0.390625f, -9f);
+        side.startpos.position = new Vector3(-4.0625f, -0.390625f, -9f);
+        side.endpos.position = new Vector3(-0.15625f, -0.390625f, -9f);
         side.middlepos.position = new Vector3(-2.109375f, -0.390625f, -9f);
         viewport.transform.position = side.startpos.position;
         side.viewportobj = viewport.transform;

@@ -3330,9 +3330,9 @@ public class Show : MonoBehaviour
                 if(SceneManager.GetActiveScene().name == "withdraw")
                 {
                     // For a withdrawal the button needs two things. casinobp must cover amount ×
-                    // (pricee + pricee / 100 × 5). The held count plus the amount must stay below
-                    // 100, so a withdrawal can never go past the 99 cap.
-                    if(GameObject.Find("GameObject").GetComponent<Scenesave>().casinobp >= (pricee + (pricee / 100 * 5)) * Convert.ToInt32(sellinput.text) && GameObject.Find("GameObject").GetComponent<Scenesave>().i[id - 1] + Convert.ToInt32(sellinput.text) < 100)
+                    // pricee, which Startf has already raised by 5%. The held count plus the amount
+                    // must stay below 100, so a withdrawal can never go past the 99 cap.
+                    if(GameObject.Find("GameObject").GetComponent<Scenesave>().casinobp >= pricee * Convert.ToInt32(sellinput.text) && GameObject.Find("GameObject").GetComponent<Scenesave>().i[id - 1] + Convert.ToInt32(sellinput.text) < 100)
                     {
                         sell.interactable = true;
                     }
