@@ -80,7 +80,15 @@ public class Host
     /// <summary>Runs one command, lets the screen settle (or runs the frames given) and returns it.</summary>
     public string Run(string command, int frames = SettleFrames)
     {
-        string note = Do(command.Trim());
+        string note;
+        try
+        {
+            note = Do(command.Trim());
+        }
+        catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException)
+        {
+            note = "bad command: " + command.Trim();
+        }
         Settle(frames);
         return (note == null ? string.Empty : note + "\n") + Screen();
     }

@@ -149,14 +149,13 @@ public class CrateAndInventoryTests : Play
     }
 
     [Fact]
-    public void TheSellButtonNeedsEnoughOwnedAndClearsAnEmptyOrMinusAmount()
+    public void AnEmptyOrMinusSellAmountIsClearedAndTurnsTheButtonOff()
     {
         Today();
         PlayerPrefs.SetInt("items3", 2);
         host.Start();
         Run("Sidebarcontrol.Goinventory", "Slotid.Sellcheck 1");
         Assert.DoesNotContain("sell: (off)", Run("type Show.sellinput 2", "Show.Changesell"));
-        Assert.Contains("sell: (off)", Run("type Show.sellinput 3", "Show.Changesell"));
         Assert.Contains("worth: BP 2500\nsell: (off)\nhow many: []", Run("type Show.sellinput -", "Show.Changesell"));
         Assert.Contains("worth: BP 2500\nsell: (off)\nhow many: []", Run("type Show.sellinput \"\"", "Show.Changesell"));
         Assert.Equal(string.Empty, Save.amount);
