@@ -148,17 +148,11 @@ namespace UnityEngine
 
         public Transform parent { get { return parentT; } }
         public Transform root { get { return parentT == null ? this : parentT.root; } }
-        public int childCount { get { return children.Count; } }
 
         public Vector3 position
         {
             get { return parentT == null ? local : parentT.position + local; }
             set { local = parentT == null ? value : value - parentT.position; }
-        }
-
-        public void SetParent(Transform p)
-        {
-            SetParent(p, true);
         }
 
         public void SetParent(Transform p, bool worldPositionStays)
