@@ -20,7 +20,7 @@ public class Blockid : MonoBehaviour
 		// the two avatar sets.
 		if (Random.Range(1, 3) == 1)
 		{
-			bet[0] = Random.Range(1, 30);
+			bet[0] = Random.Range(0, 30);
 			avatar.GetComponent<SpriteRenderer>().sprite = GameObject.Find("GameObject").GetComponent<Avatars>().manavatars[bet[0]];
 			bet[1] = Random.Range(0, 41);
 			nick.text = GameObject.Find("GameObject").GetComponent<Avatars>().mannicks[bet[1]];

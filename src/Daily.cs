@@ -989,12 +989,12 @@ public class Daily : MonoBehaviour
                     id2 = 50;
                     Slot4();
                 }
-                if (chance > 63.76 && chance <= 65.72)
+                if (chance > 63.76 && chance <= 65.27)
                 {
                     id2 = 74;
                     Slot4();
                 }
-                if (chance > 65.72 && chance <= 66.78)
+                if (chance > 65.27 && chance <= 66.78)
                 {
                     id2 = 75;
                     Slot4();

@@ -57,7 +57,7 @@ public class Invarrow : MonoBehaviour
             if (GameObject.Find("Slot(Clone)") == null)
             {
                 GameObject.Find("Main Camera").GetComponent<Rarity>().Startf();
-                yield return false;
+                yield break;
             }
             yield return null;
         }

@@ -108,10 +108,7 @@ public class Massiveopen : MonoBehaviour
                     if(chance > 84.5f && chance <= 89f){t=8;Slot3();}
                     if(chance > 89f && chance <= 93.5f){t=7;Slot3();}
                     if(chance > 93.5f && chance <= 96f){t=6;Slot3();}
-                    // This band uses a strict < 97.3 and the next band starts at > 97.3, so a roll
-                    // of exactly 97.3 matches neither band. It then keeps t = 0 without calling
-                    // any Slot method.
-                    if(chance > 96f && chance < 97.3f){t=5; Slot4();}
+                    if(chance > 96f && chance <= 97.3f){t=5; Slot4();}
                     if(chance > 97.3f && chance <= 98.6f){t=4; Slot4();}
                     if(chance > 98.6f && chance <= 99.2f){t=3; Slot4();}
                     if(chance > 99.2f && chance <= 99.52f){t=2; Slot5();}
@@ -275,10 +272,10 @@ public class Massiveopen : MonoBehaviour
                 }
                 if(cratenum == 8)
                 {
-                    if(chance >= 0f && chance <= 20f){t=173; Slot0();}
-                    if(chance > 20f && chance <= 40f){t=172; Slot0();}
-                    if(chance > 40f && chance <= 60f){t=171; Slot0();}
-                    if(chance > 60f && chance <= 80f){t=170; Slot0();}
+                    if(chance >= 0f && chance <= 20f){t=173; Slot1();}
+                    if(chance > 20f && chance <= 40f){t=172; Slot1();}
+                    if(chance > 40f && chance <= 60f){t=171; Slot1();}
+                    if(chance > 60f && chance <= 80f){t=170; Slot1();}
                     if(chance > 80f && chance <= 86.5f){t=169; Slot1();}
                     if(chance > 86.5f && chance <= 89.5f){t=168; Slot1();}
                     if(chance > 89.5f && chance <= 96f){t=167; Slot1();}
@@ -356,10 +353,8 @@ public class Massiveopen : MonoBehaviour
                 // entry tells the two kinds apart.
                 drop[j-1]=t+1;
                 GameObject.Find("GameObject").GetComponent<Scenesave>().i[t]++;
-                PlayerPrefs.SetInt("items"+t, GameObject.Find("GameObject").GetComponent<Scenesave>().i[t]);
-                // The count is written to PlayerPrefs before the 99 cap is applied, so the stored
-                // value can exceed 99 while the in-memory count is clamped. Keep this order in
-                // mind when changing either step.
+                // The count is written to PlayerPrefs after the 99 cap is applied, so the stored
+                // value never exceeds 99 and a surplus is refunded only once.
                 if(GameObject.Find("GameObject").GetComponent<Scenesave>().i[t]>99)
                 {
                     // The overflow refund uses the price set by whichever Slot method ran for this
@@ -368,6 +363,7 @@ public class Massiveopen : MonoBehaviour
                     GameObject.Find("GameObject").GetComponent<Scenesave>().bp+=(GameObject.Find("GameObject").GetComponent<Scenesave>().i[t]-99)*price;
                     GameObject.Find("GameObject").GetComponent<Scenesave>().i[t]=99;
                 }
+                PlayerPrefs.SetInt("items"+t, GameObject.Find("GameObject").GetComponent<Scenesave>().i[t]);
             }
         }
         // This runs once after all rolls so the display shows the final currency, including any

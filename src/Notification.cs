@@ -113,6 +113,7 @@ public class Notification : MonoBehaviour
         }
         if(noti == 33 || noti == 34)
         {
+            interstitial.Destroy();
             SceneManager.LoadScene("massiveopen");
         }
     }

@@ -2335,7 +2335,7 @@ public class Show : MonoBehaviour
             if(id == 144)
             {
                 Slot3();
-                chance.text = "4.5%";
+                chance.text = "2.5%";
             }
             if(id == 143)
             {
@@ -3486,7 +3486,7 @@ public class Show : MonoBehaviour
                         chance.text = "2.5%";
                         Slot3();
                     }
-                    if(x > 96 && x < 97.3f)
+                    if(x > 96 && x <= 97.3f)
                     {
                         i = 5;
                         chance.text = "1.3%";
@@ -4377,25 +4377,25 @@ public class Show : MonoBehaviour
                     {
                         i = 173;
                         chance.text = "20%";
-                        Slot0();
+                        Slot1();
                     }
                     if(x > 20 && x <= 40)
                     {
                         i = 172;
                         chance.text = "20%";
-                        Slot0();
+                        Slot1();
                     }
                     if(x > 40 && x <= 60)
                     {
                         i = 171;
                         chance.text = "20%";
-                        Slot0();
+                        Slot1();
                     }
                     if(x > 60 && x <= 80)
                     {
                         i = 170;
                         chance.text = "20%";
-                        Slot0();
+                        Slot1();
                     }
                     if(x > 80 && x <= 86.5f)
                     {

@@ -194,9 +194,9 @@ public class Sidebarcontrol : MonoBehaviour, IDragHandler, IEndDragHandler, IBeg
 
     public void OnEndDrag(PointerEventData eventData)
     {
+        touching = false;
         if (!fadepos)
         {
-            touching = false;
             if (!fadepos2)
             {
                 // Reset so the snap animation's Lerp factor starts from zero.

@@ -224,7 +224,7 @@ public class Sure : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Second-side button. Only id 4 acts, and unlike Yes it leaves pos1 unchanged.
+	/// Second-side button. Only id 4 acts.
 	/// </summary>
 	public void Yes2() 
 	{
@@ -232,6 +232,7 @@ public class Sure : MonoBehaviour
 		{
 			GameObject.Find("GameObject").GetComponent<Scenesave>().bet[2] = 1;
 			GameObject.Find("GameObject").GetComponent<Scenesave>().bet[3] = System.Convert.ToInt32(GameObject.Find("Main Camera").GetComponent<Coinfliprooms>().input.text);
+			GameObject.Find("GameObject").GetComponent<Scenesave>().pos1 = GameObject.Find("Main Camera").GetComponent<Coinfliprooms>().content.transform.position.y;
 			GameObject.Find("GameObject").GetComponent<Scenesave>().lastscene = SceneManager.GetActiveScene().name;
 			SceneManager.LoadScene("coinflip2");
 		}

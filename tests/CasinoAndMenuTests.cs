@@ -209,6 +209,14 @@ public class CasinoAndMenuTests : Play
         Run("Sidebarcontrol.OnEndDrag");
         Assert.False(side.fadestate);
         Assert.Equal(side.startpos.position.x, side.viewportobj.position.x);
+        foreach (string tap in new[] { "Sidebarcontrol.Openmenu", "Sidebarcontrol.OnBeginDrag", "Sidebarcontrol.OnDrag", "Sidebarcontrol.OnEndDrag" })
+        {
+            host.Run(tap, 0);
+        }
+        host.Settle();
+        Assert.True(side.fadestate);
+        Run("mouse 500 960", "Sidebarcontrol.OnBeginDrag", "mouse 200 960", "Sidebarcontrol.OnDrag", "Sidebarcontrol.OnEndDrag");
+        Assert.False(side.fadestate);
     }
 
     [Fact]

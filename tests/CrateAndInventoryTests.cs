@@ -149,6 +149,36 @@ public class CrateAndInventoryTests : Play
     }
 
     [Fact]
+    public void CrateSevensCommonItemsPayTheFiftyTierPastNinetyNineOneOrManyAtATime()
+    {
+        Today();
+        PlayerPrefs.SetInt("c7", 30);
+        for (int k = 170; k < 174; k++)
+        {
+            PlayerPrefs.SetInt("items" + k, 99);
+        }
+        host.Start();
+        Run("Sidebarcontrol.Goopencrate", "Slotid.Sellcheck 1", "type Show.sellinput 1", "Show.Changesell2");
+        for (int n = 1; n <= 10; n++)
+        {
+            int bp = Save.bp;
+            string screen = Run("Show.Open");
+            Assert.Equal(50 * (n - Save.i.Skip(155).Take(15).Sum()), Save.bp);
+            if (Save.bp > bp)
+            {
+                Assert.Contains("panel frame: <frame 2>", screen);
+            }
+        }
+        Run("type Show.sellinput 20", "Show.Changesell2", "Show.Open", "Sure.Yes");
+        Assert.Equal("massiveopen", Host.Scene);
+        Assert.Equal(50 * (30 - Save.i.Skip(155).Take(15).Sum()), Save.bp);
+        for (int k = 170; k < 174; k++)
+        {
+            Assert.Equal(99, PlayerPrefs.GetInt("items" + k));
+        }
+    }
+
+    [Fact]
     public void AnEmptyOrMinusSellAmountIsClearedAndTurnsTheButtonOff()
     {
         Today();
