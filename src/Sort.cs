@@ -220,272 +220,272 @@ public class Sort : MonoBehaviour
     /// and an unmapped pair leaves id at 0, so no slot is made. Group 1 and group 0 are mapped only
     /// in the inventory and massiveopen scenes.
     /// </summary>
-    public void Createslot(int y, int x)
+    public void Createslot(int rarity, int row)
     {
         int id = 0;
-        if (y == 7)
+        if (rarity == 7)
         {
-            if (x == 1)
+            if (row == 1)
             {
                 id = 193;
             }
         }
-        if (y == 6)
+        if (rarity == 6)
         {
             // Negative rows produce negative ids, which mark crates. Positive rows produce item
             // ids, and those are listed in a fixed order rather than in id order.
-            if (x == -1) id = -11;
-            if (x == -2) id = -10;
-            if (x == 2) id = 1;
-            if (x == 3) id = 19;
-            if (x == 4) id = 45;
-            if (x == 5) id = 71;
-            if (x == 6) id = 97;
-            if (x == 7) id = 119;
-            if (x == 8) id = 138;
-            if (x == 9) id = 156;
-            if (x == 10) id = 175;
-            if (x == 11) id = 194;
-            if (x == 12) id = 207;
+            if (row == -1) id = -11;
+            if (row == -2) id = -10;
+            if (row == 2) id = 1;
+            if (row == 3) id = 19;
+            if (row == 4) id = 45;
+            if (row == 5) id = 71;
+            if (row == 6) id = 97;
+            if (row == 7) id = 119;
+            if (row == 8) id = 138;
+            if (row == 9) id = 156;
+            if (row == 10) id = 175;
+            if (row == 11) id = 194;
+            if (row == 12) id = 207;
         }
-        if (y == 5)
+        if (rarity == 5)
         {
-            if (x == -3) id = -9;
-            if (x == -4) id = -8;
-            if (x == -5) id = -7;
-            if (x == 13) id = 2;
-            if (x == 13) id = 2;
-            if (x == 14) id = 3;
-            if (x == 15) id = 20;
-            if (x == 16) id = 21;
-            if (x == 17) id = 46;
-            if (x == 18) id = 47;
-            if (x == 19) id = 72;
-            if (x == 20) id = 73;
-            if (x == 21) id = 98;
-            if (x == 22) id = 99;
-            if (x == 23) id = 120;
-            if (x == 24) id = 121;
-            if (x == 25) id = 139;
-            if (x == 26) id = 140;
-            if (x == 27) id = 157;
-            if (x == 28) id = 158;
-            if (x == 29) id = 176;
-            if (x == 30) id = 177;
-            if (x == 31) id = 195;
-            if (x == 32) id = 196;
-            if (x == 33) id = 208;
-            if (x == 34) id = 209;
+            if (row == -3) id = -9;
+            if (row == -4) id = -8;
+            if (row == -5) id = -7;
+            if (row == 13) id = 2;
+            if (row == 13) id = 2;
+            if (row == 14) id = 3;
+            if (row == 15) id = 20;
+            if (row == 16) id = 21;
+            if (row == 17) id = 46;
+            if (row == 18) id = 47;
+            if (row == 19) id = 72;
+            if (row == 20) id = 73;
+            if (row == 21) id = 98;
+            if (row == 22) id = 99;
+            if (row == 23) id = 120;
+            if (row == 24) id = 121;
+            if (row == 25) id = 139;
+            if (row == 26) id = 140;
+            if (row == 27) id = 157;
+            if (row == 28) id = 158;
+            if (row == 29) id = 176;
+            if (row == 30) id = 177;
+            if (row == 31) id = 195;
+            if (row == 32) id = 196;
+            if (row == 33) id = 208;
+            if (row == 34) id = 209;
         }
-        if (y == 4)
+        if (rarity == 4)
         {
-            if (x == -6) id = -6;
-            if (x == 35) id = 4;
-            if (x == 36) id = 5;
-            if (x == 37) id = 6;
-            if (x == 38) id = 22;
-            if (x == 39) id = 23;
-            if (x == 40) id = 24;
-            if (x == 41) id = 48;
-            if (x == 42) id = 49;
-            if (x == 43) id = 50;
-            if (x == 44) id = 74;
-            if (x == 45) id = 75;
-            if (x == 46) id = 76;
-            if (x == 47) id = 100;
-            if (x == 48) id = 101;
-            if (x == 49) id = 102;
-            if (x == 50) id = 122;
-            if (x == 51) id = 123;
-            if (x == 52) id = 124;
-            if (x == 53) id = 141;
-            if (x == 54) id = 142;
-            if (x == 55) id = 143;
-            if (x == 56) id = 159;
-            if (x == 57) id = 160;
-            if (x == 58) id = 161;
-            if (x == 59) id = 178;
-            if (x == 60) id = 179;
-            if (x == 61) id = 180;
-            if (x == 62) id = 197;
-            if (x == 63) id = 198;
-            if (x == 64) id = 199;
-            if (x == 65) id = 210;
-            if (x == 66) id = 211;
-            if (x == 67) id = 212;
+            if (row == -6) id = -6;
+            if (row == 35) id = 4;
+            if (row == 36) id = 5;
+            if (row == 37) id = 6;
+            if (row == 38) id = 22;
+            if (row == 39) id = 23;
+            if (row == 40) id = 24;
+            if (row == 41) id = 48;
+            if (row == 42) id = 49;
+            if (row == 43) id = 50;
+            if (row == 44) id = 74;
+            if (row == 45) id = 75;
+            if (row == 46) id = 76;
+            if (row == 47) id = 100;
+            if (row == 48) id = 101;
+            if (row == 49) id = 102;
+            if (row == 50) id = 122;
+            if (row == 51) id = 123;
+            if (row == 52) id = 124;
+            if (row == 53) id = 141;
+            if (row == 54) id = 142;
+            if (row == 55) id = 143;
+            if (row == 56) id = 159;
+            if (row == 57) id = 160;
+            if (row == 58) id = 161;
+            if (row == 59) id = 178;
+            if (row == 60) id = 179;
+            if (row == 61) id = 180;
+            if (row == 62) id = 197;
+            if (row == 63) id = 198;
+            if (row == 64) id = 199;
+            if (row == 65) id = 210;
+            if (row == 66) id = 211;
+            if (row == 67) id = 212;
         }
-        if (y == 3)
+        if (rarity == 3)
         {
-            if (x == -7) id = -5;
-            if (x == -8) id = -4;
-            if (x == -9) id = -3;
-            if (x == 68) id = 7;
-            if (x == 69) id = 8;
-            if (x == 70) id = 9;
-            if (x == 71) id = 10;
-            if (x == 72) id = 25;
-            if (x == 73) id = 26;
-            if (x == 74) id = 27;
-            if (x == 75) id = 28;
-            if (x == 76) id = 51;
-            if (x == 77) id = 52;
-            if (x == 78) id = 53;
-            if (x == 79) id = 54;
-            if (x == 80) id = 77;
-            if (x == 81) id = 78;
-            if (x == 82) id = 79;
-            if (x == 83) id = 80;
-            if (x == 84) id = 103;
-            if (x == 85) id = 104;
-            if (x == 86) id = 105;
-            if (x == 87) id = 106;
-            if (x == 88) id = 107;
-            if (x == 89) id = 125;
-            if (x == 90) id = 126;
-            if (x == 91) id = 127;
-            if (x == 92) id = 144;
-            if (x == 93) id = 145;
-            if (x == 94) id = 146;
-            if (x == 95) id = 147;
-            if (x == 96) id = 162;
-            if (x == 97) id = 163;
-            if (x == 98) id = 164;
-            if (x == 99) id = 181;
-            if (x == 100) id = 182;
-            if (x == 101) id = 183;
-            if (x == 102) id = 184;
-            if (x == 103) id = 200;
-            if (x == 104) id = 201;
-            if (x == 105) id = 202;
-            if (x == 106) id = 213;
-            if (x == 107) id = 214;
-            if (x == 108) id = 215;
-            if (x == 109) id = 216;
+            if (row == -7) id = -5;
+            if (row == -8) id = -4;
+            if (row == -9) id = -3;
+            if (row == 68) id = 7;
+            if (row == 69) id = 8;
+            if (row == 70) id = 9;
+            if (row == 71) id = 10;
+            if (row == 72) id = 25;
+            if (row == 73) id = 26;
+            if (row == 74) id = 27;
+            if (row == 75) id = 28;
+            if (row == 76) id = 51;
+            if (row == 77) id = 52;
+            if (row == 78) id = 53;
+            if (row == 79) id = 54;
+            if (row == 80) id = 77;
+            if (row == 81) id = 78;
+            if (row == 82) id = 79;
+            if (row == 83) id = 80;
+            if (row == 84) id = 103;
+            if (row == 85) id = 104;
+            if (row == 86) id = 105;
+            if (row == 87) id = 106;
+            if (row == 88) id = 107;
+            if (row == 89) id = 125;
+            if (row == 90) id = 126;
+            if (row == 91) id = 127;
+            if (row == 92) id = 144;
+            if (row == 93) id = 145;
+            if (row == 94) id = 146;
+            if (row == 95) id = 147;
+            if (row == 96) id = 162;
+            if (row == 97) id = 163;
+            if (row == 98) id = 164;
+            if (row == 99) id = 181;
+            if (row == 100) id = 182;
+            if (row == 101) id = 183;
+            if (row == 102) id = 184;
+            if (row == 103) id = 200;
+            if (row == 104) id = 201;
+            if (row == 105) id = 202;
+            if (row == 106) id = 213;
+            if (row == 107) id = 214;
+            if (row == 108) id = 215;
+            if (row == 109) id = 216;
         }
-        if (y == 2)
+        if (rarity == 2)
         {
-            if (x == -10) id = -2;
-            if (x == -11) id = -1;
-            if (x == 110) id = 11;
-            if (x == 111) id = 12;
-            if (x == 112) id = 13;
-            if (x == 113) id = 14;
-            if (x == 114) id = 15;
-            if (x == 115) id = 16;
-            if (x == 116) id = 17;
-            if (x == 117) id = 18;
-            if (x == 118) id = 29;
-            if (x == 119) id = 30;
-            if (x == 120) id = 31;
-            if (x == 121) id = 32;
-            if (x == 122) id = 55;
-            if (x == 123) id = 56;
-            if (x == 124) id = 57;
-            if (x == 125) id = 58;
-            if (x == 126) id = 81;
-            if (x == 127) id = 82;
-            if (x == 128) id = 83;
-            if (x == 129) id = 84;
-            if (x == 130) id = 108;
-            if (x == 131) id = 109;
-            if (x == 132) id = 110;
-            if (x == 133) id = 111;
-            if (x == 134) id = 112;
-            if (x == 135) id = 113;
-            if (x == 136) id = 114;
-            if (x == 137) id = 115;
-            if (x == 138) id = 116;
-            if (x == 139) id = 117;
-            if (x == 140) id = 118;
-            if (x == 141) id = 128;
-            if (x == 142) id = 129;
-            if (x == 143) id = 130;
-            if (x == 144) id = 148;
-            if (x == 145) id = 149;
-            if (x == 146) id = 150;
-            if (x == 147) id = 151;
-            if (x == 148) id = 152;
-            if (x == 149) id = 153;
-            if (x == 150) id = 154;
-            if (x == 151) id = 155;
-            if (x == 152) id = 165;
-            if (x == 153) id = 166;
-            if (x == 154) id = 167;
-            if (x == 155) id = 185;
-            if (x == 156) id = 186;
-            if (x == 157) id = 187;
-            if (x == 158) id = 188;
-            if (x == 159) id = 189;
-            if (x == 160) id = 190;
-            if (x == 161) id = 191;
-            if (x == 162) id = 192;
-            if (x == 163) id = 203;
-            if (x == 164) id = 204;
-            if (x == 165) id = 205;
-            if (x == 166) id = 206;
-            if (x == 167) id = 217;
-            if (x == 168) id = 218;
-            if (x == 169) id = 219;
-            if (x == 170) id = 220;
-            if (x == 171) id = 221;
+            if (row == -10) id = -2;
+            if (row == -11) id = -1;
+            if (row == 110) id = 11;
+            if (row == 111) id = 12;
+            if (row == 112) id = 13;
+            if (row == 113) id = 14;
+            if (row == 114) id = 15;
+            if (row == 115) id = 16;
+            if (row == 116) id = 17;
+            if (row == 117) id = 18;
+            if (row == 118) id = 29;
+            if (row == 119) id = 30;
+            if (row == 120) id = 31;
+            if (row == 121) id = 32;
+            if (row == 122) id = 55;
+            if (row == 123) id = 56;
+            if (row == 124) id = 57;
+            if (row == 125) id = 58;
+            if (row == 126) id = 81;
+            if (row == 127) id = 82;
+            if (row == 128) id = 83;
+            if (row == 129) id = 84;
+            if (row == 130) id = 108;
+            if (row == 131) id = 109;
+            if (row == 132) id = 110;
+            if (row == 133) id = 111;
+            if (row == 134) id = 112;
+            if (row == 135) id = 113;
+            if (row == 136) id = 114;
+            if (row == 137) id = 115;
+            if (row == 138) id = 116;
+            if (row == 139) id = 117;
+            if (row == 140) id = 118;
+            if (row == 141) id = 128;
+            if (row == 142) id = 129;
+            if (row == 143) id = 130;
+            if (row == 144) id = 148;
+            if (row == 145) id = 149;
+            if (row == 146) id = 150;
+            if (row == 147) id = 151;
+            if (row == 148) id = 152;
+            if (row == 149) id = 153;
+            if (row == 150) id = 154;
+            if (row == 151) id = 155;
+            if (row == 152) id = 165;
+            if (row == 153) id = 166;
+            if (row == 154) id = 167;
+            if (row == 155) id = 185;
+            if (row == 156) id = 186;
+            if (row == 157) id = 187;
+            if (row == 158) id = 188;
+            if (row == 159) id = 189;
+            if (row == 160) id = 190;
+            if (row == 161) id = 191;
+            if (row == 162) id = 192;
+            if (row == 163) id = 203;
+            if (row == 164) id = 204;
+            if (row == 165) id = 205;
+            if (row == 166) id = 206;
+            if (row == 167) id = 217;
+            if (row == 168) id = 218;
+            if (row == 169) id = 219;
+            if (row == 170) id = 220;
+            if (row == 171) id = 221;
         }
         if (SceneManager.GetActiveScene().name == "inventory" || SceneManager.GetActiveScene().name == "massiveopen")
         {
-            if (y == 1)
+            if (rarity == 1)
             {
-                if (x == 172) id = 33;
-                if (x == 173) id = 34;
-                if (x == 174) id = 35;
-                if (x == 175) id = 36;
-                if (x == 176) id = 59;
-                if (x == 177) id = 60;
-                if (x == 178) id = 61;
-                if (x == 179) id = 62;
-                if (x == 180) id = 85;
-                if (x == 181) id = 86;
-                if (x == 182) id = 87;
-                if (x == 183) id = 88;
-                if (x == 184) id = 131;
-                if (x == 185) id = 132;
-                if (x == 186) id = 133;
-                if (x == 187) id = 168;
-                if (x == 188) id = 169;
-                if (x == 189) id = 170;
-                if (x == 190) id = 171;
-                if (x == 191) id = 172;
-                if (x == 192) id = 173;
-                if (x == 193) id = 174;
+                if (row == 172) id = 33;
+                if (row == 173) id = 34;
+                if (row == 174) id = 35;
+                if (row == 175) id = 36;
+                if (row == 176) id = 59;
+                if (row == 177) id = 60;
+                if (row == 178) id = 61;
+                if (row == 179) id = 62;
+                if (row == 180) id = 85;
+                if (row == 181) id = 86;
+                if (row == 182) id = 87;
+                if (row == 183) id = 88;
+                if (row == 184) id = 131;
+                if (row == 185) id = 132;
+                if (row == 186) id = 133;
+                if (row == 187) id = 168;
+                if (row == 188) id = 169;
+                if (row == 189) id = 170;
+                if (row == 190) id = 171;
+                if (row == 191) id = 172;
+                if (row == 192) id = 173;
+                if (row == 193) id = 174;
             }
-            if (y == 0)
+            if (rarity == 0)
             {
-                if (x == 194) id = 37;
-                if (x == 195) id = 38;
-                if (x == 196) id = 39;
-                if (x == 197) id = 40;
-                if (x == 198) id = 41;
-                if (x == 199) id = 42;
-                if (x == 200) id = 43;
-                if (x == 201) id = 44;
-                if (x == 202) id = 63;
-                if (x == 203) id = 64;
-                if (x == 204) id = 65;
-                if (x == 205) id = 66;
-                if (x == 206) id = 67;
-                if (x == 207) id = 68;
-                if (x == 208) id = 69;
-                if (x == 209) id = 70;
-                if (x == 210) id = 89;
-                if (x == 211) id = 90;
-                if (x == 212) id = 91;
-                if (x == 213) id = 92;
-                if (x == 214) id = 93;
-                if (x == 215) id = 94;
-                if (x == 216) id = 95;
-                if (x == 217) id = 96;
-                if (x == 218) id = 134;
-                if (x == 219) id = 135;
-                if (x == 220) id = 136;
-                if (x == 221) id = 137;
+                if (row == 194) id = 37;
+                if (row == 195) id = 38;
+                if (row == 196) id = 39;
+                if (row == 197) id = 40;
+                if (row == 198) id = 41;
+                if (row == 199) id = 42;
+                if (row == 200) id = 43;
+                if (row == 201) id = 44;
+                if (row == 202) id = 63;
+                if (row == 203) id = 64;
+                if (row == 204) id = 65;
+                if (row == 205) id = 66;
+                if (row == 206) id = 67;
+                if (row == 207) id = 68;
+                if (row == 208) id = 69;
+                if (row == 209) id = 70;
+                if (row == 210) id = 89;
+                if (row == 211) id = 90;
+                if (row == 212) id = 91;
+                if (row == 213) id = 92;
+                if (row == 214) id = 93;
+                if (row == 215) id = 94;
+                if (row == 216) id = 95;
+                if (row == 217) id = 96;
+                if (row == 218) id = 134;
+                if (row == 219) id = 135;
+                if (row == 220) id = 136;
+                if (row == 221) id = 137;
             }
         }
         if (id != 0)
@@ -546,22 +546,22 @@ public class Sort : MonoBehaviour
                     // Groups 0 to 2 share filter and count slot 0, and groups 3 to 7 use index
                     // group minus 2. For example, group 6 uses index 4, so group 7 reaches index
                     // 5, the last of six.
-                    if (y >= 0 && y <= 2)
+                    if (rarity >= 0 && rarity <= 2)
                     {
                         itemscount[0]++;
                     }
                     else
                     {
-                        itemscount[y - 2]++;
+                        itemscount[rarity - 2]++;
                     }
-                    if (y >= 0 && y <= 2)
+                    if (rarity >= 0 && rarity <= 2)
                     {
                         if (sort[0])
                         {
                             Createslot(id);
                         }
                     }
-                    else if (sort[y - 2])
+                    else if (sort[rarity - 2])
                     {
                         Createslot(id);
                     }
@@ -569,7 +569,7 @@ public class Sort : MonoBehaviour
             }
             if (SceneManager.GetActiveScene().name == "deposit" || SceneManager.GetActiveScene().name == "inventory")
             {
-                if (y >= 0 && y <= 2)
+                if (rarity >= 0 && rarity <= 2)
                 {
                     // In deposit and inventory the count adds the owned quantity. A slot is made
                     // only when at least one is owned and the group's filter is on.
@@ -577,18 +577,18 @@ public class Sort : MonoBehaviour
                 }
                 else
                 {
-                    itemscount[y - 2] += GameObject.Find("GameObject").GetComponent<Scenesave>().i[id - 1];
+                    itemscount[rarity - 2] += GameObject.Find("GameObject").GetComponent<Scenesave>().i[id - 1];
                 }
                 if (GameObject.Find("GameObject").GetComponent<Scenesave>().i[id - 1] > 0)
                 {
-                    if (y >= 0 && y <= 2)
+                    if (rarity >= 0 && rarity <= 2)
                     {
                         if (sort[0])
                         {
                             Createslot(id);
                         }
                     }
-                    else if (sort[y - 2])
+                    else if (sort[rarity - 2])
                     {
                         Createslot(id);
                     }
@@ -611,24 +611,24 @@ public class Sort : MonoBehaviour
             }
             if (SceneManager.GetActiveScene().name == "opencrate")
             {
-                if (y >= 0 && y <= 2)
+                if (rarity >= 0 && rarity <= 2)
                 {
                     itemscount[0] += GameObject.Find("GameObject").GetComponent<Scenesave>().c[i];
                 }
                 else
                 {
-                    itemscount[y - 2] += GameObject.Find("GameObject").GetComponent<Scenesave>().c[i];
+                    itemscount[rarity - 2] += GameObject.Find("GameObject").GetComponent<Scenesave>().c[i];
                 }
                 if (GameObject.Find("GameObject").GetComponent<Scenesave>().c[i] > 0)
                 {
-                    if (y >= 0 && y <= 2)
+                    if (rarity >= 0 && rarity <= 2)
                     {
                         if (sort[0])
                         {
                             Createslot(id);
                         }
                     }
-                    else if (sort[y - 2])
+                    else if (sort[rarity - 2])
                     {
                         Createslot(id);
                     }
