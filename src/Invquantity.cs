@@ -22,41 +22,41 @@ public class Invquantity : MonoBehaviour
                 quantity.text = "<color=#FCA124>x</color>" + GameObject.Find("GameObject").GetComponent<Scenesave>().i[id - 1];
             }else{
                 // Maps crate slot ids -1..-11 to indexes in c; any other negative id reads c[0].
-                int id2 = 0;
+                int crate = 0;
                 if(id == -1){
-                    id2 = 5;
+                    crate = 5;
                 }
                 if(id == -2){
-                    id2 = 7;
+                    crate = 7;
                 }
                 if(id == -3){
-                    id2 = 1;
+                    crate = 1;
                 }
                 if(id == -4){
-                    id2 = 2;
+                    crate = 2;
                 }
                 if(id == -5){
-                    id2 = 3;
+                    crate = 3;
                 }
                 if(id == -6){
-                    id2 = 4;
+                    crate = 4;
                 }
                 if(id == -7){
-                    id2 = 0;
+                    crate = 0;
                 }
                 if(id == -8){
-                    id2 = 6;
+                    crate = 6;
                 }
                 if(id == -9){
-                    id2 = 8;
+                    crate = 8;
                 }
                 if(id == -10){
-                    id2 = 9;
+                    crate = 9;
                 }
                 if(id == -11){
-                    id2 = 10;
+                    crate = 10;
                 }
-                quantity.text = "<color=#FCA124>x</color>" + GameObject.Find("GameObject").GetComponent<Scenesave>().c[id2];
+                quantity.text = "<color=#FCA124>x</color>" + GameObject.Find("GameObject").GetComponent<Scenesave>().c[crate];
             }
         }
     }

@@ -490,52 +490,52 @@ public class Sort : MonoBehaviour
         }
         if (id != 0)
         {
-            // For crate ids, i picks the entry in Scenesave.c. For example, id -1 reads c[5] and
-            // id -7 reads c[0]. For item ids i stays 0 and is not used.
-            int i = 0;
+            // For crate ids, crate is the index into Scenesave.c: id -1 reads c[5] and
+            // id -7 reads c[0]. For item ids crate stays 0 and is not used.
+            int crate = 0;
             if (id == -1)
             {
-                i = 5;
+                crate = 5;
             }
             if (id == -2)
             {
-                i = 7;
+                crate = 7;
             }
             if (id == -3)
             {
-                i = 1;
+                crate = 1;
             }
             if (id == -4)
             {
-                i = 2;
+                crate = 2;
             }
             if (id == -5)
             {
-                i = 3;
+                crate = 3;
             }
             if (id == -6)
             {
-                i = 4;
+                crate = 4;
             }
             if (id == -7)
             {
-                i = 0;
+                crate = 0;
             }
             if (id == -8)
             {
-                i = 6;
+                crate = 6;
             }
             if (id == -9)
             {
-                i = 8;
+                crate = 8;
             }
             if (id == -10)
             {
-                i = 9;
+                crate = 9;
             }
             if (id == -11)
             {
-                i = 10;
+                crate = 10;
             }
             if (SceneManager.GetActiveScene().name == "withdraw")
             {
@@ -613,13 +613,13 @@ public class Sort : MonoBehaviour
             {
                 if (rarity >= 0 && rarity <= 2)
                 {
-                    itemscount[0] += GameObject.Find("GameObject").GetComponent<Scenesave>().c[i];
+                    itemscount[0] += GameObject.Find("GameObject").GetComponent<Scenesave>().c[crate];
                 }
                 else
                 {
-                    itemscount[rarity - 2] += GameObject.Find("GameObject").GetComponent<Scenesave>().c[i];
+                    itemscount[rarity - 2] += GameObject.Find("GameObject").GetComponent<Scenesave>().c[crate];
                 }
-                if (GameObject.Find("GameObject").GetComponent<Scenesave>().c[i] > 0)
+                if (GameObject.Find("GameObject").GetComponent<Scenesave>().c[crate] > 0)
                 {
                     if (rarity >= 0 && rarity <= 2)
                     {
