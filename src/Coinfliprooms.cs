@@ -43,7 +43,7 @@ public class Coinfliprooms : MonoBehaviour
         float allrooms = GameObject.FindGameObjectsWithTag("Block").Length;
         // Each room past the third adds 232 to the height; with 8 rooms that is 888 + 5 * 232 =
         // 2048.
-        float allrooms2 = Mathf.Ceil(allrooms - 3);
+        float extrarooms = Mathf.Ceil(allrooms - 3);
 
         if (allrooms <= 4)
         {
@@ -52,7 +52,7 @@ public class Coinfliprooms : MonoBehaviour
         }
         else
         {
-            contentrt.sizeDelta = new Vector2(677, 888 + allrooms2 * 232);
+            contentrt.sizeDelta = new Vector2(677, 888 + extrarooms * 232);
             content.transform.position = new Vector3(0.081f, GameObject.Find("GameObject").GetComponent<Scenesave>().pos1, -9);
         }
     }

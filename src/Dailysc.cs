@@ -17,8 +17,7 @@ public class Dailysc : MonoBehaviour
         this.Startf();
         foreach (GameObject i in GameObject.FindGameObjectsWithTag("Block"))
         {
-            Daily bl = i.GetComponent<Daily>();
-            bl.Startf();
+            i.GetComponent<Daily>().Startf();
         }
     }
     public void Startf()

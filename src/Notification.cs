@@ -78,8 +78,7 @@ public class Notification : MonoBehaviour
             adicon.gameObject.GetComponent<SpriteRenderer>().sprite = icon[0];
             loadtext.text = "LOADING AD...";
             interstitial = new GoogleMobileAds.Api.InterstitialAd(interstitialid);
-            GoogleMobileAds.Api.AdRequest request;
-            request = new GoogleMobileAds.Api.AdRequest.Builder().AddTestDevice("SIMULATOR").AddTestDevice("AE68FE55B08184F9").Build();
+            GoogleMobileAds.Api.AdRequest request = new GoogleMobileAds.Api.AdRequest.Builder().AddTestDevice("SIMULATOR").AddTestDevice("AE68FE55B08184F9").Build();
             if (!interstitial.IsLoaded())
             {
                 interstitial.LoadAd(request);

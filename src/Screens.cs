@@ -6,33 +6,33 @@ using UnityEngine;
 /// </summary>
 public class Screens : MonoBehaviour
 {
-    private int x;
+    private int screen;
     public GameObject[] scenes;
 
     void Update()
     {
         if (Input.GetKeyDown("escape"))
         {
-            if (x < 4)
+            if (screen < 4)
             {
-                x++;
+                screen++;
             }
             else
             {
-                x = 0;
+                screen = 0;
             }
             Change();
         }
     }
 
     /// <summary>
-    /// Exactly one entry, the one at index x, is left active.
+    /// Exactly one entry, the one at index screen, is left active.
     /// </summary>
     public void Change()
     {
         for (int i = 0; i < scenes.Length; i++)
         {
-            if (i != x)
+            if (i != screen)
             {
                 scenes[i].SetActive(false);
             }

@@ -53,9 +53,7 @@ public class Show : MonoBehaviour
         if(SceneManager.GetActiveScene().name == "withdraw")
         {
             GameObject.Find("Main Camera").GetComponent<Sort>().banktext.text = "BANK: <color=#FCA124>BP </color>" + GameObject.Find("GameObject").GetComponent<Scenesave>().casinobp;
-            GameObject[] quantity;
-            quantity = GameObject.FindGameObjectsWithTag("Quantity");
-            foreach(GameObject obj in quantity)
+            foreach(GameObject obj in GameObject.FindGameObjectsWithTag("Quantity"))
             {
                 obj.GetComponent<Invquantity>().Startf();
             }

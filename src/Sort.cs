@@ -649,20 +649,20 @@ public class Sort : MonoBehaviour
     {
         // Uses the live slot count, so it must run after Createslot has finished. Destroyed slots
         // would still be counted until the end of the frame.
-        float a = GameObject.FindGameObjectsWithTag("Slot").Length;
+        float slots = GameObject.FindGameObjectsWithTag("Slot").Length;
         if (SceneManager.GetActiveScene().name != "opencrate")
         {
             // Up to nine slots fit in the base 656-unit height.
-            if (a <= 9)
+            if (slots <= 9)
             {
                 contentrt.sizeDelta = new Vector2(677, 656);
                 content.transform.position = new Vector3(0.081f, 0f, -9f);
             }
-            else if(d != a)
+            else if(d != slots)
             {
                 // Adds one 232-unit row per three extra slots, rounded up. For example, 16 slots
                 // give ceil(7/3) = 3, so the height is 656 + 696 = 1352.
-                b = Mathf.Ceil(((a - 9) / 3));
+                b = Mathf.Ceil(((slots - 9) / 3));
                 contentrt.sizeDelta = new Vector2(677, (656 + (b * 232)));
                 if(start)
                 {
